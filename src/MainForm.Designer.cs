@@ -53,6 +53,7 @@ namespace D3_Goals
             this.vLabel = new System.Windows.Forms.Label();
             this.aboutLabel = new System.Windows.Forms.LinkLabel();
             this.seasonBtn = new System.Windows.Forms.Button();
+            this.cowBtn = new System.Windows.Forms.Button();
             this.timergroupBox = new System.Windows.Forms.GroupBox();
             this.timecontrolBtn = new System.Windows.Forms.Button();
             this.Stopwatch = new System.Windows.Forms.Timer(this.components);
@@ -315,6 +316,16 @@ namespace D3_Goals
             this.seasonBtn.UseVisualStyleBackColor = true;
             this.seasonBtn.Click += new System.EventHandler(this.seasonBtn_Click);
             // 
+            // cowBtn
+            // 
+            this.cowBtn.Location = new System.Drawing.Point(101, 168);
+            this.cowBtn.Name = "cowBtn";
+            this.cowBtn.Size = new System.Drawing.Size(75, 45);
+            this.cowBtn.TabIndex = 52;
+            this.cowBtn.Text = "Cow Level";
+            this.cowBtn.UseVisualStyleBackColor = true;
+            this.cowBtn.Click += new System.EventHandler(this.cowBtn_Click);
+            // 
             // timergroupBox
             // 
             this.timergroupBox.Controls.Add(this.hmsLabel);
@@ -450,6 +461,7 @@ namespace D3_Goals
             this.Controls.Add(this.stpwtchGroupbox);
             this.Controls.Add(this.timecontrolBtn);
             this.Controls.Add(this.seasonBtn);
+            this.Controls.Add(this.cowBtn);
             this.Controls.Add(this.tPauseBtn);
             this.Controls.Add(this.vLabel);
             this.Controls.Add(this.aboutLabel);
@@ -521,6 +533,7 @@ namespace D3_Goals
         private System.Windows.Forms.LinkLabel aboutLabel;
         private System.Windows.Forms.Button tPauseBtn;
         private System.Windows.Forms.Button seasonBtn;
+        private System.Windows.Forms.Button cowBtn;
         private System.Windows.Forms.GroupBox timergroupBox;
         private System.Windows.Forms.Button timecontrolBtn;
         private System.Windows.Forms.Timer Stopwatch;
