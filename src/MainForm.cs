@@ -134,7 +134,7 @@ namespace D3_Goals
             {
                 MessageBox.Show("Please set timer value between 0 - 60", "Wrong Timer Value");
             }
-            else if (!((sbyte.Parse(thText.Text) < 60) && (sbyte.Parse(tmText.Text) < 60) && (sbyte.Parse(thText.Text) >= 0) && (sbyte.Parse(tmText.Text) >= 0)) || (sbyte.Parse(tsText.Text) < 0))
+            else if (!((sbyte.Parse(thText.Text) < 60) && (sbyte.Parse(tmText.Text) < 60) && (sbyte.Parse(tsText.Text) < 60) && (sbyte.Parse(thText.Text) >= 0) && (sbyte.Parse(tmText.Text) >= 0)) || (sbyte.Parse(tsText.Text) < 0))
             {
                 MessageBox.Show("Please set timer value between 0 - 60", "Wrong Timer Value");
             }

@@ -239,6 +239,7 @@ namespace D3_Goals.Tests
         [InlineData("tsText", "x")]
         [InlineData("thText", "60")]
         [InlineData("tmText", "60")]
+        [InlineData("tsText", "60")]
         [InlineData("thText", "-1")]
         [InlineData("tmText", "-1")]
         [InlineData("tsText", "-1")]
