@@ -304,7 +304,7 @@ namespace D3_Goals
             this.aboutLabel.TabIndex = 12;
             this.aboutLabel.TabStop = true;
             this.aboutLabel.Text = "About";
-            this.aboutLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.aboutLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.aboutLabel_LinkClicked);
             // 
             // seasonBtn
             // 
@@ -493,7 +493,7 @@ namespace D3_Goals
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "D3 Goals";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainForm_KeyDown);
             this.timergroupBox.ResumeLayout(false);
             this.timergroupBox.PerformLayout();
             this.stpwtchGroupbox.ResumeLayout(false);

@@ -158,7 +158,7 @@ namespace D3_Goals
             thText.Text = "00"; tmText.Text = "00"; tsText.Text = "00";
             thText.ReadOnly = false; tmText.ReadOnly = false; tsText.ReadOnly = false;
         }
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void aboutLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AboutBox1 aboutFrm = new AboutBox1();
             aboutFrm.Show();
@@ -167,7 +167,7 @@ namespace D3_Goals
         /// KeyPreview is set on the form, so Page Up and Page Down reach this handler even while a
         /// button or text box has focus.
         /// </summary>
-        private void Form1_KeyDown(object sender, KeyEventArgs e)      // US 5 Keyboard Gate Event <Page down, Page up>
+        private void MainForm_KeyDown(object sender, KeyEventArgs e)   // US 5 Keyboard Gate Event <Page down, Page up>
         {
             // Keys.Next is Page Down and lowers the count, never below zero.
             if (e.KeyCode == Keys.Next)                                 // US 6
