@@ -16,51 +16,51 @@ namespace D3_Goals
             InitializeComponent();
             ss = sm = sh = th = tm = ts = 0;
         }
-        private void grStatusBtn_Click(object sender, EventArgs e)  // US 5 state change btn
+        private void grStatusBtn_Click(object sender, EventArgs e)  // state change btn
         {
             // Each status button holds a two-state toggle in its own back color: any color other
             // than red goes to red.
             if (grStatusBtn.BackColor == Color.Red) grStatusBtn.BackColor = Color.Green;
             else grStatusBtn.BackColor = Color.Red;
         }
-        private void rStatusBtn_Click(object sender, EventArgs e)   // US 10 state change btn
+        private void rStatusBtn_Click(object sender, EventArgs e)   // state change btn
         {
             if (rStatusBtn.BackColor == Color.Red) rStatusBtn.BackColor = Color.Green;
             else rStatusBtn.BackColor = Color.Red;
         }
-        private void bStatusBtn_Click(object sender, EventArgs e)   // US 10 state change btn
+        private void bStatusBtn_Click(object sender, EventArgs e)   // state change btn
         {
             if (bStatusBtn.BackColor == Color.Red) bStatusBtn.BackColor = Color.Green;
             else bStatusBtn.BackColor = Color.Red;
         }
-        private void grPlusBtn_Click(object sender, EventArgs e)    // US 5 TEST btn
+        private void grPlusBtn_Click(object sender, EventArgs e)
         {
             // The count can reach 101, one past the keyboard limit of 100; an sbyte holds at most
             // 127, so it cannot overflow here.
             if (grNum <= 100) grNum += 1;
             grcountLabel.Text = string.Format("{0:00}", grNum);
         }
-        private void grSubBtn_Click(object sender, EventArgs e)     // US 5 TEST btn
+        private void grSubBtn_Click(object sender, EventArgs e)
         {
             if (grNum > 0) grNum -= 1;
             grcountLabel.Text = string.Format("{0:00}", grNum);
         }
-        private void rPlusBtn_Click(object sender, EventArgs e)     // US 10 gr TEST btn
+        private void rPlusBtn_Click(object sender, EventArgs e)
         {
             if (rNum <= 100) rNum += 1;
             rcountLabel.Text = string.Format("{0:00}", rNum);
         }
-        private void rSubBtn_Click(object sender, EventArgs e)      // US 10 gr TEST btn
+        private void rSubBtn_Click(object sender, EventArgs e)
         {
             if (rNum > 0) rNum -= 1;
             rcountLabel.Text = string.Format("{0:00}", rNum);
         }
-        private void bPlusBtn_Click(object sender, EventArgs e)     // US 10 basic TEST btn
+        private void bPlusBtn_Click(object sender, EventArgs e)
         {
             if (bNum <= 100) bNum += 1;
             bcountLabel.Text = string.Format("{0:00}", bNum);
         }
-        private void bSubBtn_Click(object sender, EventArgs e)      // US 10 basic TEST btn
+        private void bSubBtn_Click(object sender, EventArgs e)
         {
             if (bNum > 0) bNum -= 1;
             bcountLabel.Text = string.Format("{0:00}", bNum);
@@ -68,22 +68,22 @@ namespace D3_Goals
         /// <summary>
         /// One-second ticks carried into minutes and hours; an sbyte hour wraps after 127.
         /// </summary>
-        private void Stopwatch_Tick(object sender, EventArgs e)     // US 3 realtime
+        private void Stopwatch_Tick(object sender, EventArgs e)
         {
             ss += 1;
             if (ss > 59) { sm += 1; ss = 0; }
             if (sm > 59) { sh += 1; sm = 0; }
             sLabel.Text = string.Format("{0:00}:{1:00}:{2:00}", sh, sm, ss);
         }
-        private void sStartBtn_Click(object sender, EventArgs e)     // US 3 start button
+        private void sStartBtn_Click(object sender, EventArgs e)
         {
             Stopwatch.Start();
         }
-        private void sPauseBtn_Click(object sender, EventArgs e)     // US 3 pauseBtn 
+        private void sPauseBtn_Click(object sender, EventArgs e)
         {
             Stopwatch.Stop();
         }
-        private void sStopBtn_Click(object sender, EventArgs e)      // US 3 stopBtn
+        private void sStopBtn_Click(object sender, EventArgs e)
         {
             // Stop resets the count, while pause only halts the timer, so a later start continues
             // from the shown time.
@@ -95,7 +95,7 @@ namespace D3_Goals
         {
 
         }
-        private void cowBtn_Click(object sender, EventArgs e)                   // US 7
+        private void cowBtn_Click(object sender, EventArgs e)
         {
             CowLevel newFrm = new CowLevel();
             newFrm.Show();
@@ -122,7 +122,7 @@ namespace D3_Goals
             tmText.Text = string.Format("{0:00}", tm);
             tsText.Text = string.Format("{0:00}", ts);
         }
-        private void tStartBtn_Click(object sender, EventArgs e)                // US 2 StartBtn
+        private void tStartBtn_Click(object sender, EventArgs e)
         {
             // All three fields must parse as sbyte (-128 to 127) before the range test below can
             // parse them again without throwing.
@@ -148,11 +148,11 @@ namespace D3_Goals
                 timer.Start();
             }
         }
-        private void tPauseBtn_Click(object sender, EventArgs e)                // US 2 PauseBtn
+        private void tPauseBtn_Click(object sender, EventArgs e)
         {
             timer.Stop();
         }
-        private void tStopBtn_Click(object sender, EventArgs e)                 // US 2 StopBtn
+        private void tStopBtn_Click(object sender, EventArgs e)
         {
             timer.Stop();
             thText.Text = "00"; tmText.Text = "00"; tsText.Text = "00";
@@ -167,22 +167,22 @@ namespace D3_Goals
         /// KeyPreview is set on the form, so Page Up and Page Down reach this handler even while a
         /// button or text box has focus.
         /// </summary>
-        private void MainForm_KeyDown(object sender, KeyEventArgs e)   // US 5 Keyboard Gate Event <Page down, Page up>
+        private void MainForm_KeyDown(object sender, KeyEventArgs e)   // Keyboard Gate Event <Page down, Page up>
         {
             // Keys.Next is Page Down and lowers the count, never below zero.
-            if (e.KeyCode == Keys.Next)                                 // US 6
+            if (e.KeyCode == Keys.Next)
             {
                 if (grNum > 0) grNum -= 1;
                 grcountLabel.Text = string.Format("{0:00}", grNum);
             }
             // Keys.Prior is Page Up; it stops at 100.
-            if (e.KeyCode == Keys.Prior)                                // US 5
+            if (e.KeyCode == Keys.Prior)
             {
                 if (grNum < 100) grNum += 1;
                 grcountLabel.Text = string.Format("{0:00}", grNum);
             }
         }
-        public void timecontrolBtn_Click(object sender, EventArgs e)   // US expand funcs
+        public void timecontrolBtn_Click(object sender, EventArgs e)   // expand funcs
         {
             // The button text doubles as the expanded or shrunk state, so changing the label
             // strings breaks the toggle.
